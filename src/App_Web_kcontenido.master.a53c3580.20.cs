@@ -11,10 +11,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
     using ASP;
-    using Microsoft.AspNet.FriendlyUrls;
-    using Microsoft.AspNet.Relationships;
-    using Microsoft.AspNet.ScriptManager;
-    using Microsoft.AspNet.ValidationSummary;
     using Ophelia.Controls;
     
     
@@ -28,10 +24,10 @@ namespace ASP {
             // control keeps its place only together with its neighbouring literals.
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
-            // The field is assigned before the form is filled, so code reaching BrivaDor always
+            // The field is assigned before the form is filled, so code reaching MasterBT always
             // gets this same instance. ID "BrivaDor" is the form's server ID, and the markup and
             // scripts that address the form use it.
-            this.BrivaDor = @__ctrl;
+            this.MasterBT = @__ctrl;
             @__ctrl.ID = "BrivaDor";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control37();
@@ -591,13 +587,7 @@ namespace __ASP {
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
     using ASP;
-    using Microsoft.AspNet.FriendlyUrls;
-    using Microsoft.AspNet.Relationships;
-    using Microsoft.AspNet.ScriptManager;
-    using Microsoft.AspNet.ValidationSummary;
     using Ophelia.Controls;
-    using Ophelia.Extenders;
-    using ReportViewerForMvc;
     
     
     /// <summary>

@@ -13,9 +13,6 @@ namespace ASP {
     using System.Web.UI.WebControls.Adapters;
     using Ophelia;
     using AjaxControlToolkit;
-    using AjaxControlToolkit.HTMLEditor;
-    using AjaxControlToolkit.HTMLEditor.ToolbarButton;
-    using AjaxControlToolkit.HoverMenuExtender;
     
     
     public partial class kcontenido_master : global::KContenido {

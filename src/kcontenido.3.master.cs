@@ -529,9 +529,9 @@ namespace ASP {
         /// pColaborador_Click on the server.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Galnonor.Controls.ImgButton __BuildControlpColaborador() {
-            Galnonor.Controls.ImgButton @__ctrl;
-            @__ctrl = new Galnonor.Controls.ImgButton();
+        private Ophelia.Controls.ImgButton __BuildControlpColaborador() {
+            Ophelia.Controls.ImgButton @__ctrl;
+            @__ctrl = new Ophelia.Controls.ImgButton();
             this.pColaborador = @__ctrl;
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "pColaborador";
@@ -565,9 +565,9 @@ namespace ASP {
         /// is pLider_Click.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Galnonor.Controls.ImgButton __BuildControlpLider() {
-            Galnonor.Controls.ImgButton @__ctrl;
-            @__ctrl = new Galnonor.Controls.ImgButton();
+        private Ophelia.Controls.ImgButton __BuildControlpLider() {
+            Ophelia.Controls.ImgButton @__ctrl;
+            @__ctrl = new Ophelia.Controls.ImgButton();
             this.pLider = @__ctrl;
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "pLider";
@@ -596,9 +596,9 @@ namespace ASP {
         /// Builds the RRHH role button, which posts back to pRRHH_Click.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Galnonor.Controls.ImgButton __BuildControlpRRHH() {
-            Galnonor.Controls.ImgButton @__ctrl;
-            @__ctrl = new Galnonor.Controls.ImgButton();
+        private Ophelia.Controls.ImgButton __BuildControlpRRHH() {
+            Ophelia.Controls.ImgButton @__ctrl;
+            @__ctrl = new Ophelia.Controls.ImgButton();
             this.pRRHH = @__ctrl;
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "pRRHH";
@@ -627,9 +627,9 @@ namespace ASP {
         /// Builds the Asistente role button, which posts back to pAsistente_Click.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Galnonor.Controls.ImgButton __BuildControlpAsistente() {
-            Galnonor.Controls.ImgButton @__ctrl;
-            @__ctrl = new Galnonor.Controls.ImgButton();
+        private Ophelia.Controls.ImgButton __BuildControlpAsistente() {
+            Ophelia.Controls.ImgButton @__ctrl;
+            @__ctrl = new Ophelia.Controls.ImgButton();
             this.pAsistente = @__ctrl;
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "pAsistente";
@@ -659,9 +659,9 @@ namespace ASP {
         /// and attaches no Click handler, so clicking it runs no server handler.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private Galnonor.Controls.ImgButton __BuildControlpExterno() {
-            Galnonor.Controls.ImgButton @__ctrl;
-            @__ctrl = new Galnonor.Controls.ImgButton();
+        private Ophelia.Controls.ImgButton __BuildControlpExterno() {
+            Ophelia.Controls.ImgButton @__ctrl;
+            @__ctrl = new Ophelia.Controls.ImgButton();
             this.pExterno = @__ctrl;
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "pExterno";

@@ -9,7 +9,6 @@ namespace ASP {
     
     
     #line 1 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using RiesgosAdm;
     
     #line default
     #line hidden
@@ -78,28 +77,24 @@ namespace ASP {
     
     
     #line 10 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using SAT.Ophelia.Desktop;
     
     #line default
     #line hidden
     
     
     #line 11 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.Kactus.OKTO;
     
     #line default
     #line hidden
     
     
     #line 12 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.SAT.Kactus;
     
     #line default
     #line hidden
     
     
     #line 13 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using SAT.Ophelia.BLL;
     
     #line default
     #line hidden
@@ -120,7 +115,6 @@ namespace ASP {
     
     
     #line 16 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using SAT.Ophelia.ObjetoRemoto;
     
     #line default
     #line hidden
@@ -141,7 +135,6 @@ namespace ASP {
     
     
     #line 19 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using SAT.Kactus.Ophelia.Web.OKGnCtrlWeb.ModeloGlobal;
     
     #line default
     #line hidden
@@ -155,7 +148,6 @@ namespace ASP {
     
     
     #line 21 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using SAT.Ophelia.Sesion.Session;
     
     #line default
     #line hidden
@@ -183,14 +175,12 @@ namespace ASP {
     
     
     #line 25 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using SAT.Ophelia.BLL.SigeIN;
     
     #line default
     #line hidden
     
     
     #line 26 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.Kactus.OKTO;
     
     #line default
     #line hidden
@@ -232,7 +222,6 @@ namespace ASP {
     
     
     #line 32 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.Kactus.OKTO;
     
     #line default
     #line hidden
@@ -274,7 +263,6 @@ namespace ASP {
     
     
     #line 38 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.Kactus.OKTO;
     
     #line default
     #line hidden
@@ -307,21 +295,18 @@ namespace ASP {
     
     
     #line 43 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.Kactus.OKTO;
     
     #line default
     #line hidden
     
     
     #line 44 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.Kactus.MasterDataAccessManager;
     
     #line default
     #line hidden
     
     
     #line 45 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using Ophelia.Kactus.OKTO;
     
     #line default
     #line hidden
