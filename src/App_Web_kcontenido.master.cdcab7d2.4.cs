@@ -3098,7 +3098,7 @@ public class KContenido : System.Web.UI.MasterPage {
             titulo = "Advertencia";
             break;
         case 2:
-            icono = "infoj";
+            icono = "info";
             titulo = "Información";
             break;
         default:
