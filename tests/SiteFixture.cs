@@ -27,7 +27,9 @@ public sealed class SiteFixture : IDisposable {
         while (!File.Exists(Path.Combine(Root, "scripts", "start.sh"))) {
             Root = Path.GetDirectoryName(Root);
         }
-        File.Delete(DataFile);
+        if (File.Exists(DataFile)) {
+            File.Delete(DataFile);
+        }
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
