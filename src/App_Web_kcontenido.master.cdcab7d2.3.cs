@@ -865,7 +865,7 @@ namespace ASP {
             // match hfTargetModalPopup below.
             @__ctrl.PopupControlID = "pnlActuFoto";
             @__ctrl.TargetControlID = "hfTargetModalPopup";
-            @__ctrl.OnCancelScript = "btnCerrarProg";
+            @__ctrl.CancelControlID = "btnCerrarProg";
     object[] __o = new object[] {
             @__ctrl,
             null,
@@ -973,7 +973,8 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Builds the photo modal's close control. As a LinkButton it posts back when clicked.
+        /// Builds the photo modal's close control. It is mdActuFoto's cancel control, so a click
+        /// hides the modal in the browser and does not post back.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.LinkButton __BuildControlbtnCerrarProg() {

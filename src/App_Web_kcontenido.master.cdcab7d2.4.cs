@@ -2393,9 +2393,11 @@ public class KContenido : System.Web.UI.MasterPage {
             if (Session["FotEmpl"] != null && Session["FotEmpl"].ToString() != FotoVacia) {
                 byte[] fotoEmpleado = imagen.FotoEmpleado(empresa, cedula);
                 if (imgFotEmpl != null) {
-                    System.Drawing.Image dibujo = System.Drawing.Image.FromStream(new MemoryStream(fotoEmpleado));
-                    Session["alto"] = dibujo.Height.ToString();
-                    Session["ancho"] = dibujo.Width.ToString();
+                    using (MemoryStream flujo = new MemoryStream(fotoEmpleado))
+                    using (System.Drawing.Image dibujo = System.Drawing.Image.FromStream(flujo)) {
+                        Session["alto"] = dibujo.Height.ToString();
+                        Session["ancho"] = dibujo.Width.ToString();
+                    }
                 }
             }
 
@@ -2488,16 +2490,20 @@ public class KContenido : System.Web.UI.MasterPage {
 
                 if (Convert.ToBoolean(Session["frmKSOMenu"].ToString()) && OKGnCtrlWeb.KRLW.ValorWebConfig("UrlSO").ToString().Trim() != "") {
                     hlIngrSO.Visible = true;
-                    hlIngrSO.NavigateUrl = string.Concat(OKGnCtrlWeb.KRLW.ValorWebConfig("UrlSO").ToString(), "?user=", usuarioCodificado, "&pwd=", claveCodificada, "&emp=", Session["empresa"]);
+                    hlIngrSO.NavigateUrl = string.Concat(OKGnCtrlWeb.KRLW.ValorWebConfig("UrlSO").ToString(), "?user=", usuarioCodificado, "&emp=", Session["empresa"]);
+                    hlIngrSO.Attributes["onclick"] = "return IngresoExterno(this, '" + claveCodificada + "');";
                     pLinkExterno.Visible = true;
                 }
                 if (OKGnCtrlWeb.KRLW.ValorWebConfig("UrlED").ToString() != "") {
                     hlIngrED.Visible = true;
-                    hlIngrED.NavigateUrl = string.Concat(OKGnCtrlWeb.KRLW.ValorWebConfig("UrlED").ToString(), "?user=", usuarioCodificado, "&pwd=", claveCodificada, "&emp=", Session["empresa"]);
+                    hlIngrED.NavigateUrl = string.Concat(OKGnCtrlWeb.KRLW.ValorWebConfig("UrlED").ToString(), "?user=", usuarioCodificado, "&emp=", Session["empresa"]);
+                    hlIngrED.Attributes["onclick"] = "return IngresoExterno(this, '" + claveCodificada + "');";
                     pLinkExterno.Visible = true;
                 }
             }
-        } catch (Exception) {
+        } catch (Exception ex) {
+            pError.Visible = true;
+            lblError.Text = OKGnCtrlWeb.KRLW.ControlMensajeEnmascarar(ex.Message, "Contacte al Administrador del Sistema de su Empresa", "0");
         }
     }
 
@@ -2519,7 +2525,9 @@ public class KContenido : System.Web.UI.MasterPage {
             cookieFoto.HttpOnly = true;
             cookieFoto.Secure = true;
             string usuarioGuardado = OKGnCtrlWeb.KRLW.desencripta(cookieFoto.Value, false);
-            return usuarioGuardado == pCOD_EMPR;
+            if (usuarioGuardado == pCOD_EMPR) {
+                return false;
+            }
         }
 
         string usuarioCookie = OKGnCtrlWeb.KRLW.desencripta(cookieFoto.Value, false);

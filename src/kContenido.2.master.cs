@@ -216,6 +216,11 @@ namespace ASP
             let currentSubmenu = null;
 
             parentElements.forEach(function (parentElement) {
+                // miniMenu se llama en cada clic del menú: los eventos se agregan una sola vez por elemento
+                if (parentElement.dataset.miniMenu) {
+                    return;
+                }
+                parentElement.dataset.miniMenu = ""S"";
                 parentElement.addEventListener(""mouseover"", function (event) {
                     if (document.querySelector(""#MenuContex.side-mini-custom"")) {
                         const submenu = this.querySelector(""span.side-mini-custom"");
@@ -260,7 +265,7 @@ namespace ASP
                     }
                 });
                 parentElement.addEventListener(""click"", function (event) {
-                    if (menuContex) {
+                    if (document.querySelector(""#MenuContex.side-mini-custom"")) {
                         const submenu = this.querySelector(""ul.multi-level"");
                         const parentRect = parentElement.getBoundingClientRect();
                         if (submenu && submenu.style) {
@@ -343,11 +348,11 @@ namespace ASP
                     async: true,
                     success: function (result) {
                         if (result) {
-                            document.getElementById(""hdCity"").value = result.address.city;
-                            document.getElementById(""hdCountryName"").value = result.address.country;
-                            document.getElementById(""hdLocality"").value = result.address.suburb;
-                            document.getElementById(""hdPostcode"").value = result.address.postcode;
-                            document.getElementById(""hdRoad"").value = result.address.road;
+                            document.getElementById(""ctl00_hdCity"").value = result.address.city;
+                            document.getElementById(""ctl00_hdCountryName"").value = result.address.country;
+                            document.getElementById(""ctl00_hdLocality"").value = result.address.suburb;
+                            document.getElementById(""ctl00_hdPostcode"").value = result.address.postcode;
+                            document.getElementById(""ctl00_hdRoad"").value = result.address.road;
                         }
                     },
                     error: function (XMLHttpRequest, textStatus, errorThrown) {
@@ -391,6 +396,23 @@ namespace ASP
             if (confirm(""¿Desea regresar al portal?"")) {
                 window.close();
             }
+        }
+
+        // Abre el sitio del enlace externo con la clave en el cuerpo de un POST, no en la dirección
+        function IngresoExterno(enlace, clave) {
+            const formulario = document.createElement(""form"");
+            formulario.method = ""post"";
+            formulario.action = enlace.href;
+            formulario.target = enlace.target;
+            const campo = document.createElement(""input"");
+            campo.type = ""hidden"";
+            campo.name = ""pwd"";
+            campo.value = clave;
+            formulario.appendChild(campo);
+            document.body.appendChild(formulario);
+            formulario.submit();
+            document.body.removeChild(formulario);
+            return false;
         }
     </script>
 

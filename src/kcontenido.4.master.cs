@@ -765,9 +765,8 @@ namespace ASP
             this.pSalir = @__ctrl;
             @__ctrl.Attributes.Add("class", "btn btn-icon w-auto flex-column btn-lg");
             @__ctrl.ID = "pSalir";
-            // HtmlAnchor has no property with this name, so the attribute is written into the HTML
-            // exactly as given.
-            @__ctrl.Attributes.Add("onclientclick", "EsperarMaster()");
+            // The browser runs onclick before the postback link in href.
+            @__ctrl.Attributes.Add("onclick", "EsperarMaster()");
 
             // The icon, the label wrapper and the label must stay inside the anchor in this order
             // so the whole button area triggers the postback.

@@ -236,7 +236,7 @@ namespace ASP {
             this.A2 = @__ctrl;
             @__ctrl.Attributes.Add("style", "text-decoration: none;");
             @__ctrl.ID = "A2";
-            @__ctrl.Attributes.Add("onclientclick", "EsperarMaster()");
+            @__ctrl.Attributes.Add("onclick", "EsperarMaster()");
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control104();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);

@@ -25,9 +25,10 @@ namespace AjaxControlToolkit {
     // Shows PopupControlID over a full-page background of class BackgroundCssClass. The browser
     // gets a behavior under BehaviorID (default: ClientID) with show() and hide(), found by
     // $find(id): a Sys.Component added to Sys.Application when MicrosoftAjax.js is loaded, else
-    // kept in a small registry that a fallback $find reads. Show() on the server shows it on load.
+    // kept in a small registry that a fallback $find reads. Show() on the server shows it on load;
+    // a click on CancelControlID hides it without a postback.
     public class ModalPopupExtender : Control {
-        const string Behavior = @"function __mpeCreate(id, popupId, targetId, bgClass, shadow, show) {
+        const string Behavior = @"function __mpeCreate(id, popupId, targetId, cancelId, bgClass, shadow, show) {
     var p = document.getElementById(popupId);
     if (!p) return;
     var b = document.createElement('div');
@@ -45,6 +46,8 @@ namespace AjaxControlToolkit {
     m.hide = function () { b.style.display = 'none'; p.style.display = 'none'; };
     var t = targetId && document.getElementById(targetId);
     if (t) t.addEventListener('click', function (e) { e.preventDefault(); m.show(); });
+    var c = cancelId && document.getElementById(cancelId);
+    if (c) c.addEventListener('click', function (e) { e.preventDefault(); m.hide(); });
     if (m.set_id) {
         m.set_id(id);
         if (!Sys.Application.findComponent(id)) Sys.Application.addComponent(m);
@@ -62,7 +65,7 @@ namespace AjaxControlToolkit {
         public string PopupControlID { get; set; }
         public string BackgroundCssClass { get; set; }
         public bool DropShadow { get; set; }
-        public string OnCancelScript { get; set; }
+        public string CancelControlID { get; set; }
 
         public void Show() { showOnLoad = true; }
 
@@ -71,10 +74,12 @@ namespace AjaxControlToolkit {
             Control popup = NamingContainer.FindControl(PopupControlID ?? "");
             if (popup == null) return;
             Control target = NamingContainer.FindControl(TargetControlID ?? "");
-            string call = string.Format("__mpeCreate({0}, {1}, {2}, {3}, {4}, {5});",
+            Control cancel = NamingContainer.FindControl(CancelControlID ?? "");
+            string call = string.Format("__mpeCreate({0}, {1}, {2}, {3}, {4}, {5}, {6});",
                 HttpUtility.JavaScriptStringEncode(string.IsNullOrEmpty(BehaviorID) ? ClientID : BehaviorID, true),
                 HttpUtility.JavaScriptStringEncode(popup.ClientID, true),
                 HttpUtility.JavaScriptStringEncode(target == null ? "" : target.ClientID, true),
+                HttpUtility.JavaScriptStringEncode(cancel == null ? "" : cancel.ClientID, true),
                 HttpUtility.JavaScriptStringEncode(BackgroundCssClass ?? "", true),
                 DropShadow ? "true" : "false", showOnLoad ? "true" : "false");
             ScriptManager.RegisterClientScriptBlock(this, typeof(ModalPopupExtender), "behavior", Behavior, true);

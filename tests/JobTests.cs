@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 /// <summary>One test per job of ../shared/PROJECT.md, over HTTP against the site the fixture starts (seed: stubs/seed.sql).</summary>
@@ -86,7 +87,11 @@ public class JobTests {
     public void LogoutStoresRowAndLeavesOrAsksCampaignConfirmation() {
         string salidas = "SELECT COUNT(*) FROM PE_LOGIN WHERE COD_EMPL = 1001 AND TIP_LOGI = 'D' AND DIR_IPAD = '127.0.0.1' AND LAT_LOGI = '4.61' AND LON_LOGI = '-74.08'";
         int antes = int.Parse(site.Sql(salidas));
-        Browser b = site.SignIn("1001").Post(new Dictionary<string, string> {
+        Browser b = site.SignIn("1001");
+        MatchCollection lugar = Regex.Matches(b.Html, "getElementById\\(\"(\\w+)\"\\)\\.value = result");
+        Assert.Equal(5, lugar.Count);
+        Assert.All(lugar, campo => Assert.True(b.Html.Contains("id=\"" + campo.Groups[1].Value + "\""), campo.Groups[1].Value));
+        b.Post(new Dictionary<string, string> {
             ["__EVENTTARGET"] = "ctl00$pSalir", ["ctl00$txtLatItud"] = "4.61", ["ctl00$txtLonGitu"] = "-74.08",
         });
         Assert.Equal("/frmCerrar.aspx", b.Visited[1]);
@@ -165,7 +170,8 @@ public class JobTests {
         Assert.True(b.Has("btnInsig1") && b.Has("btnInsig2"), "insignias");
         Assert.Equal("frmGnEmpre.aspx", b.Attr("lbActExpUsua", "href"));
         Assert.True(b.Has("divAccesoRapidoPermisos") && b.Has("divAccesoRapidoReportes"), "quick access");
-        Assert.Equal("https://ed.example/Ingreso.aspx?user=MTAwMg==&pwd=Y2xhdmUxMDAy&emp=1", b.Attr("hlIngrED", "href"));
+        Assert.Equal("https://ed.example/Ingreso.aspx?user=MTAwMg==&emp=1", b.Attr("hlIngrED", "href"));
+        Assert.Equal("return IngresoExterno(this, 'Y2xhdmUxMDAy');", b.Attr("hlIngrED", "onclick"));
         Assert.False(b.Has("hlIngrSO"));
         Assert.True(b.Has("pSalir") && b.Has("pActualizarFoto"), "logout, photo update");
         Assert.Contains("\"CurrencyDecimalSeparator\":\",\"", b.Html);
