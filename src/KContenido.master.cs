@@ -1938,8 +1938,8 @@ public class KContenido : System.Web.UI.MasterPage {
                     Session["frmKEXMenu"] = false;
                     Session["frmKASMenu"] = false;
                     Session["frmKSOMenu"] = false;
-                    ((System.Web.UI.WebControls.WebControl)pColaborador).Enabled = false;
-                    ((System.Web.UI.WebControls.WebControl)pColaboradorMobile).Enabled = false;
+                    pColaborador.Enabled = false;
+                    pColaboradorMobile.Enabled = false;
                 }
             }
             Ophelia.Entities.ToDataLanguageService idioma = OKGnCtrlWeb.KRLW._TOIdioma;
@@ -2085,7 +2085,7 @@ public class KContenido : System.Web.UI.MasterPage {
             }
 
             if (OKGnCtrlWeb.KRLW.ValorWebConfig("Multi").ToString() == "S") {
-                if (HttpContext.Current.Request.Cookies["Idioma"].Value.ToString() == "es-CO") {
+                if (HttpContext.Current.Request.Cookies["Idioma"].Value == "es-CO") {
                     pColaborador.Text = "Colaborador";
                     pColaboradorMobile.Text = "Colaborador";
                     pLider.Text = "Líder";
@@ -2307,63 +2307,63 @@ public class KContenido : System.Web.UI.MasterPage {
 
     private void ActivarOpcion(string pControl) {
         if ("pColaborador" == pControl) {
-            ((System.Web.UI.WebControls.WebControl)pColaborador).CssClass = ClaseBotonRol + " active";
-            ((System.Web.UI.WebControls.WebControl)pColaboradorMobile).CssClass = ClaseBotonRol + " active";
+            pColaborador.CssClass = ClaseBotonRol + " active";
+            pColaboradorMobile.CssClass = ClaseBotonRol + " active";
             currRoleName.InnerText = Session["CargaRolCol"].ToString();
             currRoleIcon.Attributes["Class"] = "fa-user fas generic-Header-Icon genericColor-Header-Icon";
             currRoleNameMobile.InnerText = Session["CargaRolCol"].ToString();
             currRoleIconMobile.Attributes["Class"] = "fa-user fas generic-Header-Icon genericColor-Header-Icon";
         } else {
-            ((System.Web.UI.WebControls.WebControl)pColaborador).CssClass = ClaseBotonRol;
-            ((System.Web.UI.WebControls.WebControl)pColaboradorMobile).CssClass = ClaseBotonRol;
+            pColaborador.CssClass = ClaseBotonRol;
+            pColaboradorMobile.CssClass = ClaseBotonRol;
         }
 
         if ("pLider" == pControl) {
-            ((System.Web.UI.WebControls.WebControl)pLider).CssClass = ClaseBotonRol + " active";
-            ((System.Web.UI.WebControls.WebControl)pLiderMobile).CssClass = ClaseBotonRol + " active";
+            pLider.CssClass = ClaseBotonRol + " active";
+            pLiderMobile.CssClass = ClaseBotonRol + " active";
             currRoleName.InnerText = Session["CargaRolLid"].ToString();
             currRoleIcon.Attributes["Class"] = "fas fa-user-friends generic-Header-Icon genericColor-Header-Icon";
             currRoleNameMobile.InnerText = Session["CargaRolLid"].ToString();
             currRoleIconMobile.Attributes["Class"] = "fas fa-user-friends generic-Header-Icon genericColor-Header-Icon";
         } else {
-            ((System.Web.UI.WebControls.WebControl)pLider).CssClass = ClaseBotonRol;
-            ((System.Web.UI.WebControls.WebControl)pLiderMobile).CssClass = ClaseBotonRol;
+            pLider.CssClass = ClaseBotonRol;
+            pLiderMobile.CssClass = ClaseBotonRol;
         }
 
         if ("pRRHH" == pControl) {
-            ((System.Web.UI.WebControls.WebControl)pRRHH).CssClass = ClaseBotonRol + " active";
-            ((System.Web.UI.WebControls.WebControl)pRRHHMobile).CssClass = ClaseBotonRol + " active";
+            pRRHH.CssClass = ClaseBotonRol + " active";
+            pRRHHMobile.CssClass = ClaseBotonRol + " active";
             currRoleName.InnerText = Session["CargaRolRH"].ToString();
             currRoleIcon.Attributes["Class"] = "fa-users fas generic-Header-Icon genericColor-Header-Icon";
             currRoleNameMobile.InnerText = Session["CargaRolRH"].ToString();
             currRoleIconMobile.Attributes["Class"] = "fa-users fas generic-Header-Icon genericColor-Header-Icon";
         } else {
-            ((System.Web.UI.WebControls.WebControl)pRRHH).CssClass = ClaseBotonRol;
-            ((System.Web.UI.WebControls.WebControl)pRRHHMobile).CssClass = ClaseBotonRol;
+            pRRHH.CssClass = ClaseBotonRol;
+            pRRHHMobile.CssClass = ClaseBotonRol;
         }
 
         if ("pAsistente" == pControl) {
-            ((System.Web.UI.WebControls.WebControl)pAsistente).CssClass = ClaseBotonRol + " active";
-            ((System.Web.UI.WebControls.WebControl)pAsistenteMobile).CssClass = ClaseBotonRol + " active";
+            pAsistente.CssClass = ClaseBotonRol + " active";
+            pAsistenteMobile.CssClass = ClaseBotonRol + " active";
             currRoleName.InnerText = Session["CargaRolAsi"].ToString();
             currRoleIcon.Attributes["Class"] = "fa-user-edit fas generic-Header-Icon genericColor-Header-Icon";
             currRoleNameMobile.InnerText = Session["CargaRolAsi"].ToString();
             currRoleIconMobile.Attributes["Class"] = "fa-user-edit fas generic-Header-Icon genericColor-Header-Icon";
         } else {
-            ((System.Web.UI.WebControls.WebControl)pAsistente).CssClass = ClaseBotonRol;
-            ((System.Web.UI.WebControls.WebControl)pAsistenteMobile).CssClass = ClaseBotonRol;
+            pAsistente.CssClass = ClaseBotonRol;
+            pAsistenteMobile.CssClass = ClaseBotonRol;
         }
 
         if ("pExterno" == pControl) {
-            ((System.Web.UI.WebControls.WebControl)pExterno).CssClass = ClaseBotonRol + " active";
-            ((System.Web.UI.WebControls.WebControl)pExternoMobile).CssClass = ClaseBotonRol + " active";
+            pExterno.CssClass = ClaseBotonRol + " active";
+            pExternoMobile.CssClass = ClaseBotonRol + " active";
             currRoleName.InnerText = Session["CargaRolExt"].ToString();
             currRoleIcon.Attributes["Class"] = "fa-user-tag fas generic-Header-Icon genericColor-Header-Icon";
             currRoleNameMobile.InnerText = Session["CargaRolExt"].ToString();
             currRoleIconMobile.Attributes["Class"] = "fa-user-tag fas generic-Header-Icon genericColor-Header-Icon";
         } else {
-            ((System.Web.UI.WebControls.WebControl)pExterno).CssClass = ClaseBotonRol;
-            ((System.Web.UI.WebControls.WebControl)pExternoMobile).CssClass = ClaseBotonRol;
+            pExterno.CssClass = ClaseBotonRol;
+            pExternoMobile.CssClass = ClaseBotonRol;
         }
     }
 
@@ -2575,34 +2575,34 @@ public class KContenido : System.Web.UI.MasterPage {
                 }
             }
 
-            ((Control)pColaborador).Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
-            ((Control)pLider).Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
-            ((Control)pRRHH).Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
-            ((Control)pExterno).Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
-            ((Control)pAsistente).Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
-            ((Control)pColaboradorMobile).Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
-            ((Control)pLiderMobile).Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
-            ((Control)pRRHHMobile).Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
-            ((Control)pExternoMobile).Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
-            ((Control)pAsistenteMobile).Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
+            pColaborador.Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
+            pLider.Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
+            pRRHH.Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
+            pExterno.Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
+            pAsistente.Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
+            pColaboradorMobile.Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
+            pLiderMobile.Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
+            pRRHHMobile.Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
+            pExternoMobile.Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
+            pAsistenteMobile.Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
             return;
         }
 
-        ((Control)pColaborador).Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
-        ((Control)pLider).Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
-        ((Control)pRRHH).Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
-        ((Control)pExterno).Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
-        ((Control)pAsistente).Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
+        pColaborador.Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
+        pLider.Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
+        pRRHH.Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
+        pExterno.Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
+        pAsistente.Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
         pSalir.Visible = false;
-        ((Control)pColaboradorMobile).Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
-        ((Control)pLiderMobile).Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
-        ((Control)pRRHHMobile).Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
-        ((Control)pExternoMobile).Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
-        ((Control)pAsistenteMobile).Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
+        pColaboradorMobile.Visible = Convert.ToBoolean(Session["frmKCOMenu"].ToString());
+        pLiderMobile.Visible = Convert.ToBoolean(Session["frmKLIMenu"].ToString());
+        pRRHHMobile.Visible = Convert.ToBoolean(Session["frmKRHMenu"].ToString());
+        pExternoMobile.Visible = Convert.ToBoolean(Session["frmKEXMenu"].ToString());
+        pAsistenteMobile.Visible = Convert.ToBoolean(Session["frmKASMenu"].ToString());
 
-        if (!((Control)pLider).Visible && !((Control)pRRHH).Visible && !((Control)pAsistente).Visible) {
+        if (!pLider.Visible && !pRRHH.Visible && !pAsistente.Visible) {
             ScriptManager.RegisterStartupScript(this, typeof(Page), "ChangeAccessIntegrationRol", "ChangeAccessIntegrationRol(); ", true);
-        } else if (((Control)pExterno).Visible) {
+        } else if (pExterno.Visible) {
             ScriptManager.RegisterStartupScript(this, typeof(Page), "ChangeAccessIntegrationRol", "ChangeAccessIntegrationRol(); ", true);
         }
 
@@ -2707,7 +2707,7 @@ public class KContenido : System.Web.UI.MasterPage {
 
     protected void Copyright() {
         string anioActual = DateTime.Today.Year.ToString();
-        if (OKGnCtrlWeb.KRLW.ValorWebConfig("Multi").ToString() == "S" && Request.Cookies["Idioma"].Value.ToString().Trim() != "es-CO") {
+        if (OKGnCtrlWeb.KRLW.ValorWebConfig("Multi").ToString() == "S" && Request.Cookies["Idioma"].Value.Trim() != "es-CO") {
             lblCop.Text = "Copyright © 1992 - " + anioActual + ". Northwind Traders - All rights reserved. Power By KACTUS©";
         } else {
             lblCop.Text = "Copyright © 1992 - " + anioActual + ". Northwind Traders - Todos los derechos reservados.";
@@ -3038,7 +3038,7 @@ public class KContenido : System.Web.UI.MasterPage {
             consulta.Append(" SELECT COD_LANG  ");
             consulta.Append("   FROM GN_ACCAJ  ");
             consulta.Append(" WHERE COD_EMPL = @PCOD_EMPL");
-            parametros.Add(new Ophelia.DataBase.Parameter("@PCOD_EMPL", pCodEmpl.ToString()));
+            parametros.Add(new Ophelia.DataBase.Parameter("@PCOD_EMPL", pCodEmpl));
             DataSet resultado = OKGnCtrlWeb.KRLW.ejecutaSentenciaConParametros(consulta.ToString(), parametros);
             if (OKGnCtrlWeb.KRLW.mensaje != "") {
                 OKGnCtrlWeb.KRLW.AuditoriaGeneral("UpdateLenguajeUser", OKGnCtrlWeb.KRLW.mensaje);

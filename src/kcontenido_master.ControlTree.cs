@@ -31,7 +31,7 @@ namespace ASP {
             @__ctrl.ID = "BrivaDor";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control37();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             // The location hidden fields sit inside the form, so their values are posted back with
             // every submit. Moving one outside the form would stop its value from reaching the
@@ -502,7 +502,7 @@ namespace ASP {
             else {
                 System.Web.UI.LiteralControl __ctrl1;
                 __ctrl1 = this.__BuildControl__control308();
-                System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+                System.Web.UI.IParserAccessor __parser = @__ctrl;
                 __parser.AddParsedSubObject(__ctrl1);
             }
             object[] __state = new object[5];
@@ -536,7 +536,7 @@ namespace ASP {
         private void __BuildControlTree(kcontenido_master @__ctrl) {
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control2();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.HtmlControls.HtmlHead __ctrl2;
             __ctrl2 = this.__BuildControl__control3();

@@ -109,7 +109,7 @@ namespace ASP {
             __parsedLiteral = this.__BuildControl__control257();
             // One parser accessor is reused for every child so they are appended to the panel's
             // Controls in sequence.
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__parsedLiteral);
             System.Web.UI.WebControls.Label __parsedControl;
             __parsedControl = this.__BuildControllblCantidad();
@@ -293,7 +293,7 @@ namespace ASP {
             // stays unset.
             System.Web.UI.LiteralControl __parsedLiteral;
             __parsedLiteral = this.__BuildControl__control264();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__parsedLiteral);
     object[] __o = new object[] {
             @__ctrl,
@@ -367,7 +367,7 @@ namespace ASP {
             // divs unbalanced.
             System.Web.UI.LiteralControl __parsedLiteral;
             __parsedLiteral = this.__BuildControl__control111();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__parsedLiteral);
             System.Web.UI.WebControls.Image __parsedControl;
             __parsedControl = this.__BuildControlimgBanner1();
@@ -801,7 +801,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(700, System.Web.UI.WebControls.UnitType.Pixel);
             System.Web.UI.LiteralControl __parsedLiteral;
             __parsedLiteral = this.__BuildControl__control270();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__parsedLiteral);
             System.Web.UI.WebControls.Label __parsedControl;
             __parsedControl = this.__BuildControltxtConfiractu();
@@ -988,7 +988,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Cerrar";
             System.Web.UI.LiteralControl __parsedLiteral;
             __parsedLiteral = this.__BuildControl__control278();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__parsedLiteral);
     object[] __o = new object[] {
             @__ctrl,

@@ -313,7 +313,7 @@ namespace ASP
             // property, so content pages that set Page.Title replace this default.
             __ctrl1 = this.__BuildControl__control13();
 
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
 
             __parser.AddParsedSubObject(__ctrl1);
 

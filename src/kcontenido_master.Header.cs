@@ -425,7 +425,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control54();
             // AddParsedSubObject is the parser hook for adding a child control. It is used here in
             // place of Controls.Add.
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.HyperLink __ctrl2 = this.__BuildControlhlIngrSO();
             __parser.AddParsedSubObject(__ctrl2);
@@ -504,7 +504,7 @@ namespace ASP {
             @__ctrl.ID = "currRoleName";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "bg-transparent mx-2 OBtnGeneric");
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control59();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             
             __PageInspector_SetTraceData(
@@ -533,9 +533,9 @@ namespace ASP {
             Ophelia.Controls.ImgButton @__ctrl;
             @__ctrl = new Ophelia.Controls.ImgButton();
             this.pColaborador = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "pColaborador";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "btn-s btn-colaborador border-0 text-left";
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "pColaborador";
+            @__ctrl.CssClass = "btn-s btn-colaborador border-0 text-left";
             @__ctrl.Text = "Colaborador";
             @__ctrl.ImgSrc = "fas fa-user mr-1";
             // EsperarMaster() runs in the browser before the postback. It must be defined in a
@@ -569,9 +569,9 @@ namespace ASP {
             Ophelia.Controls.ImgButton @__ctrl;
             @__ctrl = new Ophelia.Controls.ImgButton();
             this.pLider = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "pLider";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "btn-s btn-colaborador border-0 text-left";
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "pLider";
+            @__ctrl.CssClass = "btn-s btn-colaborador border-0 text-left";
             @__ctrl.Text = "Lider";
             @__ctrl.ImgSrc = "fas fa-user-friends mr-1";
             @__ctrl.OnClientClick = "EsperarMaster()";
@@ -600,9 +600,9 @@ namespace ASP {
             Ophelia.Controls.ImgButton @__ctrl;
             @__ctrl = new Ophelia.Controls.ImgButton();
             this.pRRHH = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "pRRHH";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "btn-s btn-colaborador border-0 text-left";
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "pRRHH";
+            @__ctrl.CssClass = "btn-s btn-colaborador border-0 text-left";
             @__ctrl.Text = "RRHH";
             @__ctrl.ImgSrc = "fas fa-users mr-1";
             @__ctrl.OnClientClick = "EsperarMaster()";
@@ -631,9 +631,9 @@ namespace ASP {
             Ophelia.Controls.ImgButton @__ctrl;
             @__ctrl = new Ophelia.Controls.ImgButton();
             this.pAsistente = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "pAsistente";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "btn-s btn-colaborador border-0 text-left";
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "pAsistente";
+            @__ctrl.CssClass = "btn-s btn-colaborador border-0 text-left";
             @__ctrl.Text = "Asistente";
             @__ctrl.ImgSrc = "fas fa-user-edit mr-1";
             @__ctrl.OnClientClick = "EsperarMaster()";
@@ -663,9 +663,9 @@ namespace ASP {
             Ophelia.Controls.ImgButton @__ctrl;
             @__ctrl = new Ophelia.Controls.ImgButton();
             this.pExterno = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "pExterno";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "btn-s btn-colaborador border-0 text-left";
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "pExterno";
+            @__ctrl.CssClass = "btn-s btn-colaborador border-0 text-left";
             @__ctrl.Text = "Externo";
             @__ctrl.ImgSrc = "fas fa-user-tag mr-1";
             
@@ -755,7 +755,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("span");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "bg-transparent mx-2 OBtnGeneric");
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control70();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             
             __PageInspector_SetTraceData(

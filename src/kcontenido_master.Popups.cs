@@ -42,7 +42,7 @@ namespace ASP {
             @__ctrl.CssClass = "boton";
             // TabIndex 15 puts the file picker just before the Actualizar button (16), so keyboard
             // users reach the file choice first and then submit.
-            @__ctrl.TabIndex = ((short)(15));
+            @__ctrl.TabIndex = 15;
             // The width is 99 percent while the labels use 100 percent. This leaves a small margin
             // for the styled "boton" input inside its column.
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(99, System.Web.UI.WebControls.UnitType.Percentage);
@@ -101,7 +101,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnActFoto";
             @__ctrl.CssClass = "btn genericContext";
-            @__ctrl.TabIndex = ((short)(16));
+            @__ctrl.TabIndex = 16;
             @__ctrl.Text = "Actualizar";
             // Actualizar posts back and runs btnActFoto_Click on the server. The uploaded file
             // travels with that postback, so the button has to stay inside the same form as
@@ -148,7 +148,7 @@ namespace ASP {
             // one breaks the HTML nesting of the whole popup.
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control277();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
 
             global::System.Web.UI.WebControls.LinkButton btnCerrarProg;
@@ -285,7 +285,7 @@ namespace ASP {
         private global::kgnctrls_kctrlprocesando_ascx __BuildControl__control289() {
             global::kgnctrls_kctrlprocesando_ascx @__ctrl;
             @__ctrl = new global::kgnctrls_kctrlprocesando_ascx();
-            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
+            @__ctrl.InitializeAsUserControl(this.Page);
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 93489, 38, false });
             return @__ctrl;
         }
@@ -313,7 +313,7 @@ namespace ASP {
 
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control288();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
 
             global::kgnctrls_kctrlprocesando_ascx __ctrl2;
@@ -366,7 +366,7 @@ namespace ASP {
             }
             else {
                 __ctrl2 = this.__BuildControl__control292();
-                __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+                __parser = @__ctrl;
                 __parser.AddParsedSubObject(__ctrl2);
             }
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 93567, 101, false });
@@ -507,7 +507,7 @@ namespace ASP {
             // controls is what keeps the columns balanced.
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control294();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
 
             global::System.Web.UI.WebControls.TextBox txtLatItud;
@@ -628,7 +628,7 @@ namespace ASP {
             // children have to stay together and in this order.
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control301();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
 
             global::System.Web.UI.WebControls.Label txtActDatos;

@@ -23,7 +23,7 @@ namespace ASP
 
             // Children render in the order they are added, so the icon and the label literals must
             // keep this sequence for the markup to read correctly.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control67());
             @__parser.AddParsedSubObject(this.__BuildControlI2());
             @__parser.AddParsedSubObject(this.__BuildControl__control68());
@@ -74,7 +74,7 @@ namespace ASP
 
             // The whitespace literal comes first, then the anchor, then the trailing whitespace.
             // Keep this order so the surrounding indentation stays intact.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control66());
             @__parser.AddParsedSubObject(this.__BuildControlA1());
             @__parser.AddParsedSubObject(this.__BuildControl__control72());
@@ -184,7 +184,7 @@ namespace ASP
             @__ctrl.ID = "Span1";
             @__ctrl.Attributes.Add("class", "bg-transparent mx-2 OBtnGeneric");
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control75());
 
             this.__PageInspector_SetTraceData(new object[] {
@@ -270,7 +270,7 @@ namespace ASP
             // markup in control78 therefore replaces "Actualizar Foto" as the visible content.
             @__ctrl.Text = "Actualizar Foto";
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control78());
             // The handler is attached after the children are added. Order does not matter here,
             // because Click fires only during postback processing.
@@ -314,7 +314,7 @@ namespace ASP
             this.pActualizarFoto = @__ctrl;
             @__ctrl.ID = "pActualizarFoto";
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control77());
             @__parser.AddParsedSubObject(this.__BuildControllbCambiarFoto());
             @__parser.AddParsedSubObject(this.__BuildControl__control79());
@@ -391,7 +391,7 @@ namespace ASP
             @__ctrl.Attributes.Add("class", "dropdown-item px-0 d-block");
             @__ctrl.ID = "lbActExpUsua";
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control82());
 
             this.__PageInspector_SetTraceData(new object[] {
@@ -435,7 +435,7 @@ namespace ASP
             // it before deciding to show it.
             @__ctrl.Visible = false;
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control81());
             @__parser.AddParsedSubObject(this.__BuildControllbActExpUsua());
             @__parser.AddParsedSubObject(this.__BuildControl__control83());
@@ -594,7 +594,7 @@ namespace ASP
             // Order matters: the opening literal, the Spanish flag, the spacer, the English flag,
             // then the closing literal. The flags must stay between the literals that open and
             // close their flex container.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control85());
             @__parser.AddParsedSubObject(this.__BuildControlimgEs_Co());
             @__parser.AddParsedSubObject(this.__BuildControl__control86());
@@ -725,7 +725,7 @@ namespace ASP
             @__ctrl.ID = "Span2";
             @__ctrl.Attributes.Add("class", "bg-transparent mx-2 OBtnGeneric");
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control92());
 
             this.__PageInspector_SetTraceData(new object[] {
@@ -770,7 +770,7 @@ namespace ASP
 
             // The icon, the label wrapper and the label must stay inside the anchor in this order
             // so the whole button area triggers the postback.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control90());
             @__parser.AddParsedSubObject(this.__BuildControlI1());
             @__parser.AddParsedSubObject(this.__BuildControl__control91());
@@ -904,7 +904,7 @@ namespace ASP
             @__ctrl.ID = "currRoleNameMobile";
             @__ctrl.Attributes.Add("class", "currRoleNameMobile genericColor-Header-Icon bg-transparent m-2 OBtnGeneric");
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control97());
 
             this.__PageInspector_SetTraceData(new object[] {

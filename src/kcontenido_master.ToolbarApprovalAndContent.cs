@@ -43,7 +43,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control236();
             // Children are added through IParserAccessor in markup order; the icon literal must
             // come before the label so the icon renders to the left of the text.
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Label __ctrl2;
             __ctrl2 = this.__BuildControllblRefrescar();
@@ -87,7 +87,7 @@ namespace ASP {
             @__ctrl.ID = "pRefrescar";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control235();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.LinkButton __ctrl2;
             // Whitespace literal, button, whitespace literal: the same three-child pattern is kept
@@ -183,7 +183,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Cargar archivo";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control240();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Label __ctrl2;
             __ctrl2 = this.__BuildControllblCargar();
@@ -222,7 +222,7 @@ namespace ASP {
             @__ctrl.ID = "pCargar";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control239();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.LinkButton __ctrl2;
             __ctrl2 = this.__BuildControlbtnCargar();
@@ -315,7 +315,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Aprobar registro(s)";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control244();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Label __ctrl2;
             __ctrl2 = this.__BuildControllblAprobar();
@@ -354,7 +354,7 @@ namespace ASP {
             @__ctrl.ID = "pAprobar";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control243();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.LinkButton __ctrl2;
             __ctrl2 = this.__BuildControlbtnAprobar();
@@ -445,7 +445,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Rechazar registro(s)";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control248();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Label __ctrl2;
             __ctrl2 = this.__BuildControllblRechazar();
@@ -483,7 +483,7 @@ namespace ASP {
             @__ctrl.ID = "pRechazar";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control247();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.LinkButton __ctrl2;
             __ctrl2 = this.__BuildControlbtnRechazar();
@@ -530,7 +530,7 @@ namespace ASP {
             // The toolbar is built in one fixed order, literal then panel, alternating; the order
             // of these calls is the left-to-right order of the buttons on the page.
             __ctrl1 = this.__BuildControl__control130();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Panel __ctrl2;
             __ctrl2 = this.__BuildControlpRetornoIntegracion();
@@ -813,7 +813,7 @@ namespace ASP {
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Percentage(99D);
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control252();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__ctrl1);
             System.Web.UI.WebControls.Label __ctrl2;
             __ctrl2 = this.__BuildControllblError();

@@ -358,7 +358,7 @@ namespace ASP {
             // Children are added through IParserAccessor and render in the order added: leading
             // whitespace, the LinkButton, then trailing whitespace. The button must stay in the
             // tree on every request, or its Click event cannot be raised on postback.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnUltimo();
@@ -488,7 +488,7 @@ namespace ASP {
             // Because the LinkButton has child controls, it renders them as its content and does
             // not use its Text property. The icon and label therefore must be added as children,
             // not set as text.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.__BuildControllblNuevo();
@@ -538,7 +538,7 @@ namespace ASP {
             @__ctrl.ID = "pNuevo";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control179();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnNuevo();
@@ -649,7 +649,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Eliminar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control184();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.__BuildControllblEliminar();
@@ -699,7 +699,7 @@ namespace ASP {
             @__ctrl.ID = "pEliminar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control183();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnEliminar();
@@ -807,7 +807,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Editar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control188();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.__BuildControllblEditar();
@@ -856,7 +856,7 @@ namespace ASP {
             @__ctrl.ID = "pEditar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control187();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnEditar();
@@ -975,7 +975,7 @@ namespace ASP {
             @__ctrl.ValidationGroup = "vgGuardar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control192();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             // Icon first, then label, matching every other toolbar button so they line up the same
             // way.
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -1027,7 +1027,7 @@ namespace ASP {
             @__ctrl.ID = "pGuardar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control191();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnGuardar();
@@ -1146,7 +1146,7 @@ namespace ASP {
             @__ctrl.ValidationGroup = "vgGuardar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control196();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.__BuildControllblActualizarbtnActualizar();
@@ -1195,7 +1195,7 @@ namespace ASP {
             @__ctrl.ID = "pActualizar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control195();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnActualizar();
@@ -1303,7 +1303,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Cancelar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control200();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.__BuildControllblCancelar();
@@ -1352,7 +1352,7 @@ namespace ASP {
             @__ctrl.ID = "pCancelar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control199();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnCancelar();
@@ -1460,7 +1460,7 @@ namespace ASP {
             @__ctrl.ToolTip = "Consultar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control204();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.__BuildControllblConsultar();
@@ -1510,7 +1510,7 @@ namespace ASP {
             @__ctrl.ID = "pConsultar";
             System.Web.UI.LiteralControl @__ctrl1;
             @__ctrl1 = this.__BuildControl__control203();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.LinkButton @__ctrl2;
             @__ctrl2 = this.__BuildControlbtnConsultar();

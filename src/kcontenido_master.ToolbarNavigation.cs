@@ -34,25 +34,25 @@ namespace ASP {
             #line hidden
             
             #line 469 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 469 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnCopiarRegistro";
+            @__ctrl.ID = "btnCopiarRegistro";
             
             #line default
             #line hidden
             
             #line 469 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "tool d-flex align-items-center px-2";
+            @__ctrl.CssClass = "tool d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 469 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Copiar Registro";
+            @__ctrl.ToolTip = "Copiar Registro";
             
             #line default
             #line hidden
@@ -70,7 +70,7 @@ namespace ASP {
             #line hidden
             // Children go through IParserAccessor rather than Controls.Add so that LinkButton's
             // own parsing rules apply to them.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             // While LinkButton has no children, a literal passed here is stored as its Text. When
             // a non-literal such as the label arrives, that Text is moved into a leading child
             // literal and Text is cleared. The end result is two children: the icon literal, then
@@ -130,13 +130,13 @@ namespace ASP {
             #line hidden
             
             #line 467 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 467 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ID = "pCopiarRegistro";
+            @__ctrl.ID = "pCopiarRegistro";
             
             #line default
             #line hidden
@@ -148,7 +148,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 469 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -237,31 +237,31 @@ namespace ASP {
             #line hidden
             
             #line 500 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 500 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ID = "lblPegarRegistro";
+            @__ctrl.ID = "lblPegarRegistro";
             
             #line default
             #line hidden
             
             #line 500 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).CssClass = "d-md-block d-none pl-2";
+            @__ctrl.CssClass = "d-md-block d-none pl-2";
             
             #line default
             #line hidden
             
             #line 500 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).EnableTheming = true;
+            @__ctrl.EnableTheming = true;
             
             #line default
             #line hidden
             
             #line 500 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).Text = "Pegar registro";
+            @__ctrl.Text = "Pegar registro";
             
             #line default
             #line hidden
@@ -293,25 +293,25 @@ namespace ASP {
             #line hidden
             
             #line 490 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 490 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnPegarRegistro";
+            @__ctrl.ID = "btnPegarRegistro";
             
             #line default
             #line hidden
             
             #line 490 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "tool d-flex align-items-center px-2";
+            @__ctrl.CssClass = "tool d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 490 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Pegar Registro";
+            @__ctrl.ToolTip = "Pegar Registro";
             
             #line default
             #line hidden
@@ -325,7 +325,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 500 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -373,13 +373,13 @@ namespace ASP {
             #line hidden
             
             #line 488 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 488 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ID = "pPegarRegistro";
+            @__ctrl.ID = "pPegarRegistro";
             
             #line default
             #line hidden
@@ -390,7 +390,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 490 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -474,31 +474,31 @@ namespace ASP {
             #line hidden
             
             #line 521 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 521 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ID = "lblImprimir";
+            @__ctrl.ID = "lblImprimir";
             
             #line default
             #line hidden
             
             #line 521 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).CssClass = "d-md-block d-none pl-2";
+            @__ctrl.CssClass = "d-md-block d-none pl-2";
             
             #line default
             #line hidden
             
             #line 521 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).EnableTheming = true;
+            @__ctrl.EnableTheming = true;
             
             #line default
             #line hidden
             
             #line 521 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).Text = "Imprimir";
+            @__ctrl.Text = "Imprimir";
             
             #line default
             #line hidden
@@ -526,25 +526,25 @@ namespace ASP {
             #line hidden
             
             #line 511 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 511 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnImprimir";
+            @__ctrl.ID = "btnImprimir";
             
             #line default
             #line hidden
             
             #line 511 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = " tool d-flex align-items-center px-2";
+            @__ctrl.CssClass = " tool d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 511 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Imprimir";
+            @__ctrl.ToolTip = "Imprimir";
             
             #line default
             #line hidden
@@ -559,7 +559,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 521 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -604,13 +604,13 @@ namespace ASP {
             #line hidden
             
             #line 509 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 509 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ID = "pImprimir";
+            @__ctrl.ID = "pImprimir";
             
             #line default
             #line hidden
@@ -620,7 +620,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 511 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -701,31 +701,31 @@ namespace ASP {
             #line hidden
             
             #line 542 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 542 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ID = "lblGenerarbtnGenerar";
+            @__ctrl.ID = "lblGenerarbtnGenerar";
             
             #line default
             #line hidden
             
             #line 542 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).CssClass = "d-md-block d-none pl-2";
+            @__ctrl.CssClass = "d-md-block d-none pl-2";
             
             #line default
             #line hidden
             
             #line 542 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).EnableTheming = true;
+            @__ctrl.EnableTheming = true;
             
             #line default
             #line hidden
             
             #line 542 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).Text = "Generar reporte";
+            @__ctrl.Text = "Generar reporte";
             
             #line default
             #line hidden
@@ -751,25 +751,25 @@ namespace ASP {
             #line hidden
             
             #line 532 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 532 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnGenerar";
+            @__ctrl.ID = "btnGenerar";
             
             #line default
             #line hidden
             
             #line 532 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "tool d-flex align-items-center px-2";
+            @__ctrl.CssClass = "tool d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 532 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Generar Reporte";
+            @__ctrl.ToolTip = "Generar Reporte";
             
             #line default
             #line hidden
@@ -782,7 +782,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 542 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -826,13 +826,13 @@ namespace ASP {
             #line hidden
             
             #line 530 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 530 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ID = "pGenerar";
+            @__ctrl.ID = "pGenerar";
             
             #line default
             #line hidden
@@ -842,7 +842,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 532 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -919,31 +919,31 @@ namespace ASP {
             #line hidden
             
             #line 563 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 563 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ID = "lblPrimero";
+            @__ctrl.ID = "lblPrimero";
             
             #line default
             #line hidden
             
             #line 563 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).CssClass = "d-md-block d-none pl-2";
+            @__ctrl.CssClass = "d-md-block d-none pl-2";
             
             #line default
             #line hidden
             
             #line 563 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).EnableTheming = true;
+            @__ctrl.EnableTheming = true;
             
             #line default
             #line hidden
             
             #line 563 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).Text = "Primero";
+            @__ctrl.Text = "Primero";
             
             #line default
             #line hidden
@@ -969,25 +969,25 @@ namespace ASP {
             #line hidden
             
             #line 553 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 553 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnPrimero";
+            @__ctrl.ID = "btnPrimero";
             
             #line default
             #line hidden
             
             #line 553 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "tool  d-flex align-items-center px-2";
+            @__ctrl.CssClass = "tool  d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 553 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Primero";
+            @__ctrl.ToolTip = "Primero";
             
             #line default
             #line hidden
@@ -1000,7 +1000,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 563 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -1042,13 +1042,13 @@ namespace ASP {
             #line hidden
             
             #line 551 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 551 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ID = "pPrimero";
+            @__ctrl.ID = "pPrimero";
             
             #line default
             #line hidden
@@ -1058,7 +1058,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 553 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -1135,31 +1135,31 @@ namespace ASP {
             #line hidden
             
             #line 584 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 584 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ID = "lblAnterior";
+            @__ctrl.ID = "lblAnterior";
             
             #line default
             #line hidden
             
             #line 584 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).CssClass = "d-md-block d-none pl-2";
+            @__ctrl.CssClass = "d-md-block d-none pl-2";
             
             #line default
             #line hidden
             
             #line 584 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).EnableTheming = true;
+            @__ctrl.EnableTheming = true;
             
             #line default
             #line hidden
             
             #line 584 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).Text = "Anterior";
+            @__ctrl.Text = "Anterior";
             
             #line default
             #line hidden
@@ -1185,25 +1185,25 @@ namespace ASP {
             #line hidden
             
             #line 574 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 574 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnAnterior";
+            @__ctrl.ID = "btnAnterior";
             
             #line default
             #line hidden
             
             #line 574 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "tool   d-flex align-items-center px-2";
+            @__ctrl.CssClass = "tool   d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 574 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Anterior";
+            @__ctrl.ToolTip = "Anterior";
             
             #line default
             #line hidden
@@ -1216,7 +1216,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 584 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -1258,13 +1258,13 @@ namespace ASP {
             #line hidden
             
             #line 572 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 572 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ID = "pAnterior";
+            @__ctrl.ID = "pAnterior";
             
             #line default
             #line hidden
@@ -1274,7 +1274,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 574 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -1348,31 +1348,31 @@ namespace ASP {
             #line hidden
             
             #line 605 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 605 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ID = "lblSiguiente";
+            @__ctrl.ID = "lblSiguiente";
             
             #line default
             #line hidden
             
             #line 605 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).CssClass = "d-md-block d-none pl-2";
+            @__ctrl.CssClass = "d-md-block d-none pl-2";
             
             #line default
             #line hidden
             
             #line 605 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).EnableTheming = true;
+            @__ctrl.EnableTheming = true;
             
             #line default
             #line hidden
             
             #line 605 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).Text = "Siguiente";
+            @__ctrl.Text = "Siguiente";
             
             #line default
             #line hidden
@@ -1398,25 +1398,25 @@ namespace ASP {
             #line hidden
             
             #line 595 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 595 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnSiguiente";
+            @__ctrl.ID = "btnSiguiente";
             
             #line default
             #line hidden
             
             #line 595 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = "tool  d-flex align-items-center px-2";
+            @__ctrl.CssClass = "tool  d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 595 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Siguiente";
+            @__ctrl.ToolTip = "Siguiente";
             
             #line default
             #line hidden
@@ -1428,7 +1428,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 605 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -1470,13 +1470,13 @@ namespace ASP {
             #line hidden
             
             #line 593 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 593 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Panel)(@__ctrl)).ID = "pSiguiente";
+            @__ctrl.ID = "pSiguiente";
             
             #line default
             #line hidden
@@ -1486,7 +1486,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 595 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
@@ -1561,31 +1561,31 @@ namespace ASP {
             #line hidden
             
             #line 626 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 626 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).ID = "lblUltimo";
+            @__ctrl.ID = "lblUltimo";
             
             #line default
             #line hidden
             
             #line 626 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).CssClass = "d-md-block d-none pl-2";
+            @__ctrl.CssClass = "d-md-block d-none pl-2";
             
             #line default
             #line hidden
             
             #line 626 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).EnableTheming = true;
+            @__ctrl.EnableTheming = true;
             
             #line default
             #line hidden
             
             #line 626 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.Label)(@__ctrl)).Text = "Último";
+            @__ctrl.Text = "Último";
             
             #line default
             #line hidden
@@ -1611,25 +1611,25 @@ namespace ASP {
             #line hidden
             
             #line 616 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 616 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnUltimo";
+            @__ctrl.ID = "btnUltimo";
             
             #line default
             #line hidden
             
             #line 616 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).CssClass = " tool d-flex align-items-center px-2";
+            @__ctrl.CssClass = " tool d-flex align-items-center px-2";
             
             #line default
             #line hidden
             
             #line 616 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ToolTip = "Ultimo";
+            @__ctrl.ToolTip = "Ultimo";
             
             #line default
             #line hidden
@@ -1642,7 +1642,7 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(__ctrl1);
             
             #line 626 "C:\kactus_pruebas\40SPRWGENERICAOKTO\69\kcontenido.master"
