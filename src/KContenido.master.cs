@@ -1977,8 +1977,8 @@ public class KContenido : System.Web.UI.MasterPage {
             imgBanner11.Visible = false;
         }
 
-        MostrarOpciones(Integracion());
-        Integracionnterna(IntegracionInterna());
+        MostrarOpciones(SinIntegracion());
+        MostrarIntegracionInterna(SinIntegracionInterna());
     }
 
     protected override void OnLoad(EventArgs e) {
@@ -2507,11 +2507,11 @@ public class KContenido : System.Web.UI.MasterPage {
         }
     }
 
-    private bool UserLoginControlforPhoto(string pCOD_EMPR) {
+    private bool UserLoginControlforPhoto(string pCOD_EMPL) {
         HttpCookie cookieFoto = Request.Cookies["UsCoPh"];
         if (cookieFoto == null) {
             HttpCookie nuevaCookie = new HttpCookie("UsCoPh");
-            nuevaCookie.Value = OKGnCtrlWeb.KRLW.encripta(pCOD_EMPR, false);
+            nuevaCookie.Value = OKGnCtrlWeb.KRLW.encripta(pCOD_EMPL, false);
             nuevaCookie.Expires = DateTime.MaxValue;
             if (Request.IsSecureConnection) {
                 nuevaCookie.HttpOnly = true;
@@ -2525,17 +2525,17 @@ public class KContenido : System.Web.UI.MasterPage {
             cookieFoto.HttpOnly = true;
             cookieFoto.Secure = true;
             string usuarioGuardado = OKGnCtrlWeb.KRLW.desencripta(cookieFoto.Value, false);
-            if (usuarioGuardado == pCOD_EMPR) {
+            if (usuarioGuardado == pCOD_EMPL) {
                 return false;
             }
         }
 
         string usuarioCookie = OKGnCtrlWeb.KRLW.desencripta(cookieFoto.Value, false);
-        if (usuarioCookie == pCOD_EMPR) {
+        if (usuarioCookie == pCOD_EMPL) {
             return false;
         }
         HttpCookie cookieReemplazo = new HttpCookie("UsCoPh");
-        cookieReemplazo.Value = OKGnCtrlWeb.KRLW.encripta(pCOD_EMPR, false);
+        cookieReemplazo.Value = OKGnCtrlWeb.KRLW.encripta(pCOD_EMPL, false);
         cookieReemplazo.Expires = DateTime.MaxValue;
         if (Request.IsSecureConnection) {
             cookieReemplazo.HttpOnly = true;
@@ -2609,13 +2609,13 @@ public class KContenido : System.Web.UI.MasterPage {
         btnHome.Visible = false;
         Ophelia.Kactus.SelfService.BO.KGnLogin login = new Ophelia.Kactus.SelfService.BO.KGnLogin();
         string paginaIntegracion = "";
-        if (IntegracionInterna() && login.ValidarPaginaIntegracion(Request.Url.AbsoluteUri, ref paginaIntegracion)) {
+        if (SinIntegracionInterna() && login.ValidarPaginaIntegracion(Request.Url.AbsoluteUri, ref paginaIntegracion)) {
             Response.Redirect(paginaIntegracion, false);
         }
         ScriptManager.RegisterStartupScript(this, typeof(Page), "ChangeAccessIntegration", "ChangeAccessIntegration(); ", true);
     }
 
-    private void Integracionnterna(bool vValidar) {
+    private void MostrarIntegracionInterna(bool vValidar) {
         if (!vValidar) {
             pRetornoIntegracion.Visible = true;
             pHome.Visible = false;
@@ -3119,11 +3119,11 @@ public class KContenido : System.Web.UI.MasterPage {
         ScriptManager.RegisterStartupScript(pMensaje.PControl, pMensaje.PType, "showalert", script, true);
     }
 
-    private bool Integracion() {
+    private bool SinIntegracion() {
         return !(Session["Integraciones"] != null && Session["Integraciones"].ToString() == "S");
     }
 
-    private bool IntegracionInterna() {
+    private bool SinIntegracionInterna() {
         return !(Session["IntegracionesInterna"] != null && Session["IntegracionesInterna"].ToString() == "S");
     }
 

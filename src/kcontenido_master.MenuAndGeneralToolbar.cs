@@ -2,8 +2,7 @@ namespace ASP {
     
     
     // Builders of the sidebar menu, the main column's opening, the third set of role buttons and
-    // the first toolbar panels. Offsets follow the neighbouring builders; where the original
-    // markup was longer than what is rebuilt here, the literal's trace length keeps that span.
+    // the first toolbar panels.
     public partial class kcontenido_master : global::KContenido {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -270,7 +269,7 @@ namespace ASP {
             this.pRetornoIntegracion = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "pRetornoIntegracion";
-            // Shown only in internal integration mode (Integracionnterna).
+            // Shown only in internal integration mode (MostrarIntegracionInterna).
             @__ctrl.Visible = false;
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control131();
             System.Web.UI.IParserAccessor @__parser = @__ctrl;
