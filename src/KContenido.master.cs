@@ -1942,8 +1942,7 @@ public class KContenido : System.Web.UI.MasterPage {
                     pColaboradorMobile.Enabled = false;
                 }
             }
-            Ophelia.Entities.ToDataLanguageService idioma = OKGnCtrlWeb.KRLW._TOIdioma;
-            ScriptManager1.EnableScriptGlobalization = idioma.Target.Contains("es-");
+            ScriptManager1.EnableScriptGlobalization = OKGnCtrlWeb.KRLW._TOIdioma.Target.Contains("es-");
         } catch (Exception) {
             Response.Redirect("frmCerrar.aspx");
             return;
@@ -2985,8 +2984,7 @@ public class KContenido : System.Web.UI.MasterPage {
     protected void imgEs_Co_Click(object sender, ImageClickEventArgs e) {
         Ophelia.Kactus.Logica.Vb.KGnLoginEmpre loginEmpresa = new Ophelia.Kactus.Logica.Vb.KGnLoginEmpre();
         MultilenguajeLoad(1);
-        Ophelia.Entities.ToDataLanguageService idioma = OKGnCtrlWeb.KRLW._TOIdioma;
-        loginEmpresa.UpdateLenguajeUser(Session["cedula"].ToString(), idioma.Language);
+        loginEmpresa.UpdateLenguajeUser(Session["cedula"].ToString(), OKGnCtrlWeb.KRLW._TOIdioma.Language);
         string[] segmentos = HttpContext.Current.Request.Url.Segments;
         Response.Redirect(segmentos[segmentos.Length - 1], false);
     }
@@ -2994,8 +2992,7 @@ public class KContenido : System.Web.UI.MasterPage {
     protected void imgEn_Us_Click(object sender, ImageClickEventArgs e) {
         Ophelia.Kactus.Logica.Vb.KGnLoginEmpre loginEmpresa = new Ophelia.Kactus.Logica.Vb.KGnLoginEmpre();
         MultilenguajeLoad(2);
-        Ophelia.Entities.ToDataLanguageService idioma = OKGnCtrlWeb.KRLW._TOIdioma;
-        loginEmpresa.UpdateLenguajeUser(Session["cedula"].ToString(), idioma.Language);
+        loginEmpresa.UpdateLenguajeUser(Session["cedula"].ToString(), OKGnCtrlWeb.KRLW._TOIdioma.Language);
         OKGnCtrlWeb.KRLW.Multilenguaje(Controls);
         string[] segmentos = HttpContext.Current.Request.Url.Segments;
         Response.Redirect(segmentos[segmentos.Length - 1], false);
