@@ -392,14 +392,9 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl116;
             __ctrl116 = this.__BuildControl__control305();
             __parser.AddParsedSubObject(__ctrl116);
-            // Only slots 0, 2, 3 and 4 are filled, so slot 1 stays null. Slot 4 is false here for
-            // a built server control and true in the methods below that return plain literal text.
-            object[] __state = new object[5];
-            __state[0] = @__ctrl;
-            __state[2] = 22198;
-            __state[3] = 74789;
-            __state[4] = false;
-            __PageInspector_SetTraceData(__state);
+            // The last entry is false here for a built server control and true in the methods
+            // below that return plain literal text.
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 22198, 74789, false });
             return @__ctrl;
         }
         
@@ -411,12 +406,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
 
     ");
-            object[] __state = new object[5];
-            __state[0] = @__ctrl;
-            __state[2] = 96987;
-            __state[3] = 8;
-            __state[4] = true;
-            __PageInspector_SetTraceData(__state);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 96987, 8, true });
             return @__ctrl;
         }
         
@@ -457,12 +447,7 @@ namespace ASP {
     </script>
 
     ");
-            object[] __state = new object[5];
-            __state[0] = @__ctrl;
-            __state[2] = 97204;
-            __state[3] = 1028;
-            __state[4] = true;
-            __PageInspector_SetTraceData(__state);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 97204, 1028, true });
             return @__ctrl;
         }
         
@@ -473,12 +458,7 @@ namespace ASP {
             // section.
             @__ctrl = new System.Web.UI.LiteralControl(@"
     ");
-            object[] __state = new object[5];
-            __state[0] = @__ctrl;
-            __state[2] = 98283;
-            __state[3] = 6;
-            __state[4] = true;
-            __PageInspector_SetTraceData(__state);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 98283, 6, true });
             return @__ctrl;
         }
         
@@ -505,12 +485,7 @@ namespace ASP {
                 System.Web.UI.IParserAccessor __parser = @__ctrl;
                 __parser.AddParsedSubObject(__ctrl1);
             }
-            object[] __state = new object[5];
-            __state[0] = @__ctrl;
-            __state[2] = 98232;
-            __state[3] = 82;
-            __state[4] = false;
-            __PageInspector_SetTraceData(__state);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 98232, 82, false });
             return @__ctrl;
         }
         
@@ -523,12 +498,7 @@ namespace ASP {
 </body>
 </html>
 ");
-            object[] __state = new object[5];
-            __state[0] = @__ctrl;
-            __state[2] = 98314;
-            __state[3] = 20;
-            __state[4] = true;
-            __PageInspector_SetTraceData(__state);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 98314, 20, true });
             return @__ctrl;
         }
         

@@ -32,18 +32,12 @@ namespace ASP {
                                                 </div>
                                                 <div class=""col-md-1"">
                                                     ");
-    // Trace entries are the control, a null, two integers and a flag. The flag is true for every
-    // LiteralControl here and false for every server control.
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            85527,
-            182,
-            true};
-    // Every builder reports its trace array just before returning, so a new builder added to this
-    // tree should do the same.
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            // Trace entries are the control, a null, two integers and a flag. The flag is true for every
+            // LiteralControl here and false for every server control.
+            // Every builder reports its trace array just before returning, so a new builder added to this
+            // tree should do the same.
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 85527, 182, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -54,22 +48,16 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllblCanTot() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-    // The field is assigned before any property is set, so the page's own code reaches this same
-    // instance through lblCanTot.
-    this.lblCanTot = @__ctrl;
+            // The field is assigned before any property is set, so the page's own code reaches this same
+            // instance through lblCanTot.
+            this.lblCanTot = @__ctrl;
             // The skin is applied first so the ID and CssClass set below override whatever the
             // theme supplies.
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblCanTot";
             @__ctrl.CssClass = "card-title";
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            85709,
-            75,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 85709, 75, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -79,14 +67,8 @@ namespace ASP {
                                                 </div>
                                             </div>
                                         ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            85784,
-            150,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 85784, 150, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -97,7 +79,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Panel __BuildControlpListas() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();
-    this.pListas = @__ctrl;
+            this.pListas = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "noprint mt-3");
             @__ctrl.ID = "pListas";
@@ -123,16 +105,10 @@ namespace ASP {
             System.Web.UI.LiteralControl __parsedLiteral2;
             __parsedLiteral2 = this.__BuildControl__control259();
             __parser.AddParsedSubObject(__parsedLiteral2);
-    // The integers line up with the children: 85122 + 824 = 85946, which is where the literal
-    // following pListas starts.
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            85122,
-            824,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            // The integers line up with the children: 85122 + 824 = 85946, which is where the literal
+            // following pListas starts.
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 85122, 824, false });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -148,14 +124,8 @@ namespace ASP {
                             </div>
                         </div>
                         ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            85946,
-            178,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 85946, 178, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -170,14 +140,8 @@ namespace ASP {
                             <div class=""app-footer__inner"">
                                 <div class=""app-footer-left"">
                                     ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            86164,
-            243,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 86164, 243, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -188,19 +152,13 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllblVer() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-    this.lblVer = @__ctrl;
+            this.lblVer = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblVer";
             @__ctrl.Text = "";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            86407,
-            71,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 86407, 71, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -210,32 +168,20 @@ namespace ASP {
                                 </div>
                                 <div class=""app-footer-center"">
                                     ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            86478,
-            143,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 86478, 143, true });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllblCop() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-    this.lblCop = @__ctrl;
+            this.lblCop = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblCop";
             @__ctrl.Text = "Copyright © 1992 - 2019. Example Vendor - Todos los derechos reservados.";
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            86621,
-            128,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 86621, 128, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -245,14 +191,8 @@ namespace ASP {
                                 </div>
                                 <div class=""app-footer-right"">
                                     ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            86749,
-            142,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 86749, 142, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -263,14 +203,8 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control264() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("www.vendor.example");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87018,
-            22,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87018, 22, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -281,7 +215,7 @@ namespace ASP {
         private System.Web.UI.WebControls.HyperLink __BuildControlhlDigital() {
             System.Web.UI.WebControls.HyperLink @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.HyperLink();
-    this.hlDigital = @__ctrl;
+            this.hlDigital = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "hlDigital";
             // ForeColor is rendered as an inline color style and takes precedence over stylesheet
@@ -295,14 +229,8 @@ namespace ASP {
             __parsedLiteral = this.__BuildControl__control264();
             System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__parsedLiteral);
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            86891,
-            165,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 86891, 165, false });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -316,14 +244,8 @@ namespace ASP {
                             </div>
                         </div>
                         ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87056,
-            134,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87056, 134, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -338,14 +260,8 @@ namespace ASP {
                 </div>
 
             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87204,
-            70,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87204, 70, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -359,7 +275,7 @@ namespace ASP {
             // HtmlGenericControl with the tag "div" renders a plain div that code can still reach
             // as GeneralContex.
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
-    this.GeneralContex = @__ctrl;
+            this.GeneralContex = @__ctrl;
             @__ctrl.ID = "GeneralContex";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "app-main position-fixed w-100 he-100 d-block");
             // Every literal between two controls carries the markup that closes the previous block
@@ -515,16 +431,10 @@ namespace ASP {
             System.Web.UI.LiteralControl __parsedLiteral25;
             __parsedLiteral25 = this.__BuildControl__control266();
             __parser.AddParsedSubObject(__parsedLiteral25);
-    // 53049 + 34231 = 87280, which is the start of the whitespace literal that follows this
-    // container.
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            53049,
-            34231,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            // 53049 + 34231 = 87280, which is the start of the whitespace literal that follows this
+            // container.
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 53049, 34231, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -532,14 +442,8 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"
             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87280,
-            14,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87280, 14, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -549,7 +453,7 @@ namespace ASP {
         private AjaxControlToolkit.ModalPopupExtender __BuildControlmdConfiractu() {
             AjaxControlToolkit.ModalPopupExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.ModalPopupExtender();
-    this.mdConfiractu = @__ctrl;
+            this.mdConfiractu = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "mdConfiractu";
             // modalBackground and modalPopup are stylesheet classes. The overlay and panel look
@@ -564,14 +468,8 @@ namespace ASP {
             // control while giving the user nothing to click. Nothing on the page opens the modal
             // by itself, so it has to be shown programmatically.
             @__ctrl.TargetControlID = "hfTargetModalPopupConfiractu";
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87294,
-            245,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87294, 245, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -579,14 +477,8 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"
             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87539,
-            14,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87539, 14, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -596,17 +488,11 @@ namespace ASP {
         private System.Web.UI.WebControls.HiddenField __BuildControlhfTargetModalPopupConfiractu() {
             System.Web.UI.WebControls.HiddenField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.HiddenField();
-    this.hfTargetModalPopupConfiractu = @__ctrl;
+            this.hfTargetModalPopupConfiractu = @__ctrl;
             // This ID has to equal the TargetControlID string on mdConfiractu.
             @__ctrl.ID = "hfTargetModalPopupConfiractu";
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87553,
-            68,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87553, 68, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -614,14 +500,8 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"
             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87621,
-            14,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87621, 14, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -640,14 +520,8 @@ namespace ASP {
                     </div>
                     <div class=""col-md-8 col-sm-8 col-xs-8"">
                         ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87738,
-            460,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87738, 460, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -657,20 +531,14 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControltxtConfiractu() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-    this.txtConfiractu = @__ctrl;
+            this.txtConfiractu = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txtConfiractu";
             @__ctrl.CssClass = "LabelModal";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("ReadOnly", "True");
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            88198,
-            137,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 88198, 137, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -685,14 +553,8 @@ namespace ASP {
                     <div class=""row mt-3"">
                         <div class=""col-md-6"">
                             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            88335,
-            331,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 88335, 331, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -703,7 +565,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Button __BuildControlbtnAceptoConfir() {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
-    this.btnAceptoConfir = @__ctrl;
+            this.btnAceptoConfir = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnAceptoConfir";
             @__ctrl.CssClass = "btn genericContext";
@@ -714,14 +576,8 @@ namespace ASP {
             // The handler is attached each time the control is built, so the Click event fires on
             // the postback that rebuilds the tree.
             @__ctrl.Click += new System.EventHandler(this.btnAceptoConfir_Click);
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            88666,
-            140,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 88666, 140, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -731,14 +587,8 @@ namespace ASP {
                         </div>
                         <div class=""col-md-6"">
                             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            88806,
-            110,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 88806, 110, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -749,21 +599,15 @@ namespace ASP {
         private System.Web.UI.WebControls.Button __BuildControlbtnCancelarConfir() {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
-    this.btnCancelarConfir = @__ctrl;
+            this.btnCancelarConfir = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnCancelarConfir";
             @__ctrl.CssClass = "btn genericContext";
             @__ctrl.Text = "Cancelar";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Click += new System.EventHandler(this.btnCancelarConfir_Click);
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            88916,
-            146,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 88916, 146, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -774,14 +618,8 @@ namespace ASP {
                     </div>
                 </div>
             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89062,
-            98,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89062, 98, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -792,7 +630,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Panel __BuildControlpnlConfiractu() {
             System.Web.UI.WebControls.Panel @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Panel();
-    this.pnlConfiractu = @__ctrl;
+            this.pnlConfiractu = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "pnlConfiractu";
             @__ctrl.CssClass = "modalPopup";
@@ -821,16 +659,10 @@ namespace ASP {
             System.Web.UI.LiteralControl __parsedLiteral3;
             __parsedLiteral3 = this.__BuildControl__control273();
             __parser.AddParsedSubObject(__parsedLiteral3);
-    // 87635 + 1537 = 89172, where the whitespace literal after this panel begins. The children's
-    // ranges, from 87738 up to 89160, all fall inside that span.
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            87635,
-            1537,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            // 87635 + 1537 = 89172, where the whitespace literal after this panel begins. The children's
+            // ranges, from 87738 up to 89160, all fall inside that span.
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87635, 1537, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -838,14 +670,8 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"
             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89172,
-            14,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89172, 14, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -856,7 +682,7 @@ namespace ASP {
         private AjaxControlToolkit.ModalPopupExtender __BuildControlmdActuFoto() {
             AjaxControlToolkit.ModalPopupExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.ModalPopupExtender();
-    this.mdActuFoto = @__ctrl;
+            this.mdActuFoto = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "mdActuFoto";
             @__ctrl.BackgroundCssClass = "modalBackground";
@@ -866,14 +692,8 @@ namespace ASP {
             @__ctrl.PopupControlID = "pnlActuFoto";
             @__ctrl.TargetControlID = "hfTargetModalPopup";
             @__ctrl.CancelControlID = "btnCerrarProg";
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89186,
-            262,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89186, 262, false });
+            return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -881,14 +701,8 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"
             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89448,
-            14,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89448, 14, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -899,16 +713,10 @@ namespace ASP {
         private System.Web.UI.WebControls.HiddenField __BuildControlhfTargetModalPopup() {
             System.Web.UI.WebControls.HiddenField @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.HiddenField();
-    this.hfTargetModalPopup = @__ctrl;
+            this.hfTargetModalPopup = @__ctrl;
             @__ctrl.ID = "hfTargetModalPopup";
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89462,
-            58,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89462, 58, false });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -920,14 +728,8 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
             <div id=""dvPnlActuFoto"" class=""noprint "">
                 ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89520,
-            73,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89520, 73, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -942,14 +744,8 @@ namespace ASP {
                         <div class=""modal-dialog  modal-lg modal-dialog-scrollable modal-dialog-centered"" role=""document"">
                             <div class=""modal-content"">
                                 ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89696,
-            280,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89696, 280, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -962,14 +758,8 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(@"
                                    <i class=""fas fa-times fa-2x""></i>
                                 ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            90069,
-            105,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 90069, 105, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -980,7 +770,7 @@ namespace ASP {
         private System.Web.UI.WebControls.LinkButton __BuildControlbtnCerrarProg() {
             System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
-    this.btnCerrarProg = @__ctrl;
+            this.btnCerrarProg = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "btnCerrarProg";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "close modal-close");
@@ -990,14 +780,8 @@ namespace ASP {
             __parsedLiteral = this.__BuildControl__control278();
             System.Web.UI.IParserAccessor __parser = @__ctrl;
             __parser.AddParsedSubObject(__parsedLiteral);
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            89976,
-            215,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 89976, 215, false });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -1016,14 +800,8 @@ namespace ASP {
                                         </div>
                                         <div class=""col-md-8 col-sm-8 col-xs-8"">
                                             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            90191,
-            532,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 90191, 532, true });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -1034,20 +812,14 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllblMensajeActualizar() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-    this.lblMensajeActualizar = @__ctrl;
+            this.lblMensajeActualizar = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblMensajeActualizar";
             // rfv is a stylesheet class used for this message's appearance.
             @__ctrl.CssClass = "rfv";
             @__ctrl.Visible = false;
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            90723,
-            95,
-            false};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 90723, 95, false });
+            return @__ctrl;
         }
         
         /// <summary>
@@ -1067,14 +839,8 @@ namespace ASP {
                                         </div>
                                         <div class=""col-md-8 col-sm-8 col-xs-8"">
                                             ");
-    object[] __o = new object[] {
-            @__ctrl,
-            null,
-            90818,
-            540,
-            true};
-    __PageInspector_SetTraceData(__o);
-    return @__ctrl;
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 90818, 540, true });
+            return @__ctrl;
         }
     }
 }

@@ -12,13 +12,7 @@ namespace ASP {
                                 <div class=""dropdown-menu "" aria-labelledby=""dropdownMenuButton"" x-placement=""bottom-start"" style=""position: absolute; will-change: transform; top: 0px; left: 0px; transform: translate3d(0px, 48px, 0px);"">
                                     <div id=""btnRoles3"" class=""d-flex flex-column btnRoles"" style=""display: flex; flex-direction: column; justify-content: flex-end;"">
                                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    42900,
-                    589,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 42900, 589, true });
             return @__ctrl;
         }
         
@@ -34,13 +28,7 @@ namespace ASP {
             @__ctrl.ImgSrc = "fas fa-user mr-1";
             @__ctrl.OnClientClick = "EsperarMaster()";
             @__ctrl.Click += new global::System.EventHandler(this.pColaborador_Click);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    43489,
-                    212,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 43489, 212, false });
             return @__ctrl;
         }
         
@@ -49,13 +37,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    43701,
-                    42,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 43701, 42, true });
             return @__ctrl;
         }
         
@@ -71,13 +53,7 @@ namespace ASP {
             @__ctrl.ImgSrc = "fas fa-user-friends mr-1";
             @__ctrl.OnClientClick = "EsperarMaster()";
             @__ctrl.Click += new global::System.EventHandler(this.pLider_Click);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    43743,
-                    202,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 43743, 202, false });
             return @__ctrl;
         }
         
@@ -86,13 +62,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    43945,
-                    42,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 43945, 42, true });
             return @__ctrl;
         }
         
@@ -108,13 +78,7 @@ namespace ASP {
             @__ctrl.ImgSrc = "fas fa-users mr-1";
             @__ctrl.OnClientClick = "EsperarMaster()";
             @__ctrl.Click += new global::System.EventHandler(this.pRRHH_Click);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    43987,
-                    192,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 43987, 192, false });
             return @__ctrl;
         }
         
@@ -123,13 +87,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    44179,
-                    42,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 44179, 42, true });
             return @__ctrl;
         }
         
@@ -145,13 +103,7 @@ namespace ASP {
             @__ctrl.ImgSrc = "fas fa-user-edit mr-1";
             @__ctrl.OnClientClick = "EsperarMaster()";
             @__ctrl.Click += new global::System.EventHandler(this.pAsistente_Click);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    44221,
-                    211,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 44221, 211, false });
             return @__ctrl;
         }
         
@@ -160,13 +112,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    44432,
-                    42,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 44432, 42, true });
             return @__ctrl;
         }
         
@@ -180,13 +126,7 @@ namespace ASP {
             @__ctrl.CssClass = "btn-s btn-colaborador border-0 text-left";
             @__ctrl.Text = "Externo";
             @__ctrl.ImgSrc = "fas fa-user-tag mr-1";
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    44474,
-                    147,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 44474, 147, false });
             return @__ctrl;
         }
         
@@ -200,13 +140,7 @@ namespace ASP {
                         </div>
                         <div style=""order: 3;"" class=""kt-header__topbar-item kt-asig-ins align-items-center"">
                             ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    44621,
-                    293,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 44621, 293, true });
             return @__ctrl;
         }
         
@@ -219,13 +153,7 @@ namespace ASP {
                                         <i class=""fas fa-sign-out-alt generic-Header-Icon genericColor-Header-Icon""></i></span>
                                 </div>
                             ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    45032,
-                    387,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 45032, 387, true });
             return @__ctrl;
         }
         
@@ -241,13 +169,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control104();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             @__ctrl.ServerClick += new global::System.EventHandler(this.pSalir_Click);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    44914,
-                    509,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 44914, 509, false });
             return @__ctrl;
         }
         
@@ -257,13 +179,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                         </div>
                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    45423,
-                    58,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 45423, 58, true });
             return @__ctrl;
         }
         
@@ -278,13 +194,7 @@ namespace ASP {
                                 </div>
                             </a>
                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    45612,
-                    475,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 45612, 475, true });
             return @__ctrl;
         }
         
@@ -300,13 +210,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control106();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    45481,
-                    612,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 45481, 612, false });
             return @__ctrl;
         }
         
@@ -328,13 +232,7 @@ namespace ASP {
                 </div>
                 <div id=""dvNomPagPro"" class=""page-title-actions col-12 mt-2 pr-4"" style=""text-align: right; z-index: 9;"">
                     ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    46093,
-                    769,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 46093, 769, true });
             return @__ctrl;
         }
         
@@ -348,13 +246,7 @@ namespace ASP {
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.XSmall;
             @__ctrl.ForeColor = System.Drawing.Color.Silver;
             @__ctrl.Text = "GnGener";
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    46862,
-                    107,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 46862, 107, false });
             return @__ctrl;
         }
         
@@ -367,13 +259,7 @@ namespace ASP {
 
             <div class=""ui-theme-settings"">
                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    46969,
-                    109,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 46969, 109, true });
             return @__ctrl;
         }
         
@@ -383,13 +269,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                     <i class=""fa fa-cog fa-w-16 fa-spin fa-2x""></i>
                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    47201,
-                    87,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 47201, 87, true });
             return @__ctrl;
         }
         
@@ -405,13 +285,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control109();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    47078,
-                    219,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 47078, 219, false });
             return @__ctrl;
         }
         
@@ -498,13 +372,7 @@ namespace ASP {
                 </div>
             </div>
             ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    47297,
-                    5752,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 47297, 5752, true });
             return @__ctrl;
         }
         
@@ -515,13 +383,7 @@ namespace ASP {
                 <div id=""MenuContex"" class=""app-sidebar sidebar-shadow expanding"">
                     <div class=""app-header__logo"">
                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    53141,
-                    162,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 53141, 162, true });
             return @__ctrl;
         }
         
@@ -534,13 +396,7 @@ namespace ASP {
             @__ctrl.ID = "imgBanner1";
             @__ctrl.Attributes.Add("class", "logo-src");
             @__ctrl.ImageUrl = "~/Banner/imgClientIzq.png";
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    53303,
-                    98,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 53303, 98, false });
             return @__ctrl;
         }
         
@@ -568,13 +424,7 @@ namespace ASP {
                             <div id=""dvUsarCon"" class=""mb-2 d-flex align-items-center mt-2"">
                                 <div class=""col-3"">
                                     ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    53401,
-                    1365,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 53401, 1365, true });
             return @__ctrl;
         }
         
@@ -587,13 +437,7 @@ namespace ASP {
             @__ctrl.ID = "imgFotEmpl";
             @__ctrl.CssClass = "rounded-circle user-photo";
             @__ctrl.ImageUrl = "~/Banner/imgGenSinLogo.png";
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    54766,
-                    119,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 54766, 119, false });
             return @__ctrl;
         }
         
@@ -605,13 +449,7 @@ namespace ASP {
                                 <div class=""col-9 px-1 data_empl"">
                                     <div>
                                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    54885,
-                    193,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 54885, 193, true });
             return @__ctrl;
         }
         
@@ -624,13 +462,7 @@ namespace ASP {
             @__ctrl.ID = "lblNomEmpl2";
             @__ctrl.CssClass = "team-title2";
             @__ctrl.Enabled = false;
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    55078,
-                    94,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 55078, 94, false });
             return @__ctrl;
         }
         
@@ -641,13 +473,7 @@ namespace ASP {
                                     </div>
                                     <div>
                                         ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    55172,
-                    129,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 55172, 129, true });
             return @__ctrl;
         }
         
@@ -660,13 +486,7 @@ namespace ASP {
             @__ctrl.ID = "lblNomCargo2";
             @__ctrl.CssClass = "team-title3";
             @__ctrl.Enabled = false;
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    55301,
-                    95,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 55301, 95, false });
             return @__ctrl;
         }
         
@@ -679,13 +499,7 @@ namespace ASP {
                             </div>
                             <div class=""row align-items-center justify-content-around"">
                                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    55396,
-                    243,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 55396, 243, true });
             return @__ctrl;
         }
         
@@ -698,13 +512,7 @@ namespace ASP {
                                         <span class=""side-custom__letter"">Inicio</span>
                                     </div>
                                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    55796,
-                    341,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 55796, 341, true });
             return @__ctrl;
         }
         
@@ -721,13 +529,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control116();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             @__ctrl.Click += new global::System.EventHandler(this.btnHome_Click);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    55639,
-                    515,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 55639, 515, false });
             return @__ctrl;
         }
         
@@ -736,13 +538,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    56154,
-                    34,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 56154, 34, true });
             return @__ctrl;
         }
         
@@ -755,13 +551,7 @@ namespace ASP {
                                         <span class=""side-custom__letter"">Reportes</span>
                                     </div>
                                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    56384,
-                    356,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 56384, 356, true });
             return @__ctrl;
         }
         
@@ -777,13 +567,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control118();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    56188,
-                    558,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 56188, 558, false });
             return @__ctrl;
         }
         
@@ -792,13 +576,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl(@"
                                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    56746,
-                    34,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 56746, 34, true });
             return @__ctrl;
         }
         
@@ -811,13 +589,7 @@ namespace ASP {
                                         <span class=""side-custom__letter"">Permisos</span>
                                     </div>
                                 ");
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    56969,
-                    357,
-                    true};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 56969, 357, true });
             return @__ctrl;
         }
         
@@ -833,13 +605,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control120();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
-            object[] __o = new object[5] {
-                    @__ctrl,
-                    null,
-                    56780,
-                    552,
-                    false};
-            this.__PageInspector_SetTraceData(__o);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 56780, 552, false });
             return @__ctrl;
         }
     }

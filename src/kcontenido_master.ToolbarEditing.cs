@@ -42,7 +42,6 @@ namespace ASP {
     
     
     #line 99 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -56,21 +55,18 @@ namespace ASP {
     
     
     #line 7 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 8 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 9 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -121,14 +117,12 @@ namespace ASP {
     
     
     #line 17 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 18 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -141,7 +135,6 @@ namespace ASP {
     
     
     #line 20 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -154,21 +147,18 @@ namespace ASP {
     
     
     #line 22 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 23 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 24 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -187,35 +177,30 @@ namespace ASP {
     
     
     #line 27 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 28 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 29 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 30 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 31 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -228,35 +213,30 @@ namespace ASP {
     
     
     #line 33 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 34 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 35 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 36 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 37 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -269,14 +249,12 @@ namespace ASP {
     
     
     #line 39 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
     
     
     #line 40 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
@@ -320,7 +298,6 @@ namespace ASP {
     
     
     #line 47 "c:\Users\usuario\source\repos\InteligenciaArtificial-WebSite\kcontenido.master"
-    using System.Web.UI.WebControls.WebParts;
     
     #line default
     #line hidden
