@@ -32,10 +32,10 @@ namespace ASP {
                                                 </div>
                                                 <div class=""col-md-1"">
                                                     ");
-            // Trace entries are the control, a null, two integers and a flag. The flag is true for every
-            // LiteralControl here and false for every server control.
-            // Every builder reports its trace array just before returning, so a new builder added to this
-            // tree should do the same.
+            // Trace entries are the control, a null, two integers and a flag. The flag is true for
+            // every LiteralControl here and false for every server control. Every builder reports
+            // its trace array just before returning, so a new builder added to this tree should do
+            // the same.
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 85527, 182, true });
             return @__ctrl;
         }
@@ -48,8 +48,8 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllblCanTot() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            // The field is assigned before any property is set, so the page's own code reaches this same
-            // instance through lblCanTot.
+            // The field is assigned before any property is set, so the page's own code reaches this
+            // same instance through lblCanTot.
             this.lblCanTot = @__ctrl;
             // The skin is applied first so the ID and CssClass set below override whatever the
             // theme supplies.
@@ -105,8 +105,8 @@ namespace ASP {
             System.Web.UI.LiteralControl __parsedLiteral2;
             __parsedLiteral2 = this.__BuildControl__control259();
             __parser.AddParsedSubObject(__parsedLiteral2);
-            // The integers line up with the children: 85122 + 824 = 85946, which is where the literal
-            // following pListas starts.
+            // The integers line up with the children: 85122 + 824 = 85946, which is where the
+            // literal following pListas starts.
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 85122, 824, false });
             return @__ctrl;
         }
@@ -659,8 +659,8 @@ namespace ASP {
             System.Web.UI.LiteralControl __parsedLiteral3;
             __parsedLiteral3 = this.__BuildControl__control273();
             __parser.AddParsedSubObject(__parsedLiteral3);
-            // 87635 + 1537 = 89172, where the whitespace literal after this panel begins. The children's
-            // ranges, from 87738 up to 89160, all fall inside that span.
+            // 87635 + 1537 = 89172, where the whitespace literal after this panel begins. The
+            // children's ranges, from 87738 up to 89160, all fall inside that span.
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 87635, 1537, false });
             return @__ctrl;
         }
